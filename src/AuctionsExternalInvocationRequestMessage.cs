@@ -1,0 +1,30 @@
+using System.ServiceModel;
+using AlneDex.PTExternalIntegration.Services.Contracts.TenderingSupport.Generated;
+using Vortal.CommonLibrary.SOA;
+using Vortal.CommonLibrary.Common.Helpers;
+
+namespace AlneDex.PTExternalIntegration.Services.Contracts.TenderingSupport
+{
+	/// <summary>
+	/// Editable subclass of the generated auctions request.
+	/// </summary>
+	[MessageContract]
+	public class AuctionsExternalInvocationRequestMessage : AuctionsExternalInvocationRequestMessageGenerated {
+
+		protected AuctionsExternalInvocationRequestMessage()
+		{
+		}
+
+		public AuctionsExternalInvocationRequestMessage(IRequestCaller reqCaller)
+			:base( reqCaller) {
+		}
+
+		public AuctionsExternalInvocationRequestMessage(RequestMessageInfo reqInfo)
+			:base( reqInfo) {
+
+
+		}
+
+	}
+
+}

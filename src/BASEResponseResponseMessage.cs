@@ -1,0 +1,19 @@
+using System.ServiceModel;
+using AlneDex.PTExternalIntegration.Services.Contracts.TenderingSupport.Generated;
+using Vortal.CommonLibrary.SOA;
+using Vortal.CommonLibrary.Common.Helpers;
+
+namespace AlneDex.PTExternalIntegration.Services.Contracts.TenderingSupport
+{
+	/// <summary>
+	/// Hand-written extension point for the acknowledgement.
+	/// </summary>
+	[MessageContract]
+	public class BASEResponseResponseMessage : BASEResponseResponseMessageGenerated {
+		public BASEResponseResponseMessage()
+		{
+		}
+
+	}
+
+}

@@ -1,0 +1,30 @@
+using System.ServiceModel;
+using AlneDex.PTExternalIntegration.Services.Contracts.TenderingSupport.Generated;
+using Vortal.CommonLibrary.SOA;
+using Vortal.CommonLibrary.Common.Helpers;
+
+namespace AlneDex.PTExternalIntegration.Services.Contracts.TenderingSupport
+{
+	/// <summary>
+	/// Editable subclass of the generated identifier request.
+	/// </summary>
+	[MessageContract]
+	public class GenerateUniqueIdentifierForJOUERequestMessage : GenerateUniqueIdentifierForJOUERequestMessageGenerated {
+
+		protected GenerateUniqueIdentifierForJOUERequestMessage()
+		{
+		}
+
+		public GenerateUniqueIdentifierForJOUERequestMessage(IRequestCaller reqCaller)
+			:base( reqCaller) {
+		}
+
+		public GenerateUniqueIdentifierForJOUERequestMessage(RequestMessageInfo reqInfo)
+			:base( reqInfo) {
+
+
+		}
+
+	}
+
+}

@@ -1,0 +1,44 @@
+using System;
+using System.ServiceModel;
+using System.Runtime.Serialization;
+using Vortal.CommonLibrary.SOA;
+using Vortal.CommonLibrary.Common.Helpers;
+
+namespace AlneDex.PTExternalIntegration.Services.Contracts.TenderingSupport.Generated
+{
+	/// <summary>
+	/// Auctions reply, with a free-form string result.
+	/// </summary>
+	[MessageContract]
+	public class AuctionsExternalInvocationResponseMessageGenerated : ResponseMessageDataContract, IExtensibleDataObject {
+
+		[NonSerialized()]
+		private ExtensionDataObject _extensionDataField;
+		private string _result;
+
+		[MessageBodyMember()]
+		public string Result {
+			get {
+				return _result;
+			}
+			set {
+				_result = value;
+			}
+		}
+
+		public ExtensionDataObject ExtensionData {
+			get {
+				return _extensionDataField;
+			}
+			set {
+				_extensionDataField = value;
+			}
+		}
+
+		public AuctionsExternalInvocationResponseMessageGenerated()
+		{
+		}
+
+	}
+
+}

@@ -1,0 +1,44 @@
+using System;
+using System.ServiceModel;
+using System.Runtime.Serialization;
+using Vortal.CommonLibrary.SOA;
+using Vortal.CommonLibrary.Common.Helpers;
+
+namespace AlneDex.PTExternalIntegration.Services.Contracts.TenderingSupport.Generated
+{
+	/// <summary>
+	/// Probe reply; a missing element deserialises to false.
+	/// </summary>
+	[MessageContract]
+	public class INCMConnectivityTestResponseMessageGenerated : ResponseMessageDataContract, IExtensibleDataObject {
+
+		[NonSerialized()]
+		private ExtensionDataObject _extensionDataField;
+		private bool _hasConnectivity;
+
+		[MessageBodyMember()]
+		public Boolean HasConnectivity {
+			get {
+				return _hasConnectivity;
+			}
+			set {
+				_hasConnectivity = value;
+			}
+		}
+
+		public ExtensionDataObject ExtensionData {
+			get {
+				return _extensionDataField;
+			}
+			set {
+				_extensionDataField = value;
+			}
+		}
+
+		public INCMConnectivityTestResponseMessageGenerated()
+		{
+		}
+
+	}
+
+}

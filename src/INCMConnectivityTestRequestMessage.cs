@@ -1,0 +1,30 @@
+using System.ServiceModel;
+using AlneDex.PTExternalIntegration.Services.Contracts.TenderingSupport.Generated;
+using Vortal.CommonLibrary.SOA;
+using Vortal.CommonLibrary.Common.Helpers;
+
+namespace AlneDex.PTExternalIntegration.Services.Contracts.TenderingSupport
+{
+	/// <summary>
+	/// Editable subclass of the generated probe request.
+	/// </summary>
+	[MessageContract]
+	public class INCMConnectivityTestRequestMessage : INCMConnectivityTestRequestMessageGenerated {
+
+		protected INCMConnectivityTestRequestMessage()
+		{
+		}
+
+		public INCMConnectivityTestRequestMessage(IRequestCaller reqCaller)
+			:base( reqCaller) {
+		}
+
+		public INCMConnectivityTestRequestMessage(RequestMessageInfo reqInfo)
+			:base( reqInfo) {
+
+
+		}
+
+	}
+
+}

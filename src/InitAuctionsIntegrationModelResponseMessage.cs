@@ -1,0 +1,29 @@
+using AlneDex.PTExternalIntegration.Services.Contracts.TenderingSupport.Generated;
+using System.Runtime.Serialization.Formatters.Binary;
+using System.ServiceModel;
+using System.Xml.Serialization;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.DomainModel;
+using Fenlalio.CommonLibrary.SOA;
+
+
+namespace AlneDex.PTExternalIntegration.Services.Contracts.TenderingSupport
+{
+    #region Response Message
+    
+    /// <summary>
+    /// Response type to use for the auction hand-off. It adds nothing to its Generated base.
+    /// </summary>
+    [MessageContract]
+    public class InitAuctionsIntegrationModelResponseMessage : InitAuctionsIntegrationModelResponseMessageGenerated
+    {
+        /// <summary>
+        /// Public parameterless constructor, so the reply can be built without caller context.
+        /// </summary>
+        public InitAuctionsIntegrationModelResponseMessage() : base()
+        {
+        }
+    }
+
+    #endregion Response Message
+}
