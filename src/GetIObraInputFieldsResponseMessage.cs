@@ -1,7 +1,7 @@
 using System.ServiceModel;
 using AlneDex.PTExternalIntegration.Services.Contracts.TenderingSupport.Generated;
-using Vortal.CommonLibrary.SOA;
-using Vortal.CommonLibrary.Common.Helpers;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Common.Helpers;
 
 namespace AlneDex.PTExternalIntegration.Services.Contracts.TenderingSupport
 {

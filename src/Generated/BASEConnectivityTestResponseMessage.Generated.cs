@@ -1,8 +1,8 @@
 using System;
 using System.ServiceModel;
 using System.Runtime.Serialization;
-using Vortal.CommonLibrary.SOA;
-using Vortal.CommonLibrary.Common.Helpers;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Common.Helpers;
 
 namespace AlneDex.PTExternalIntegration.Services.Contracts.TenderingSupport.Generated
 {
