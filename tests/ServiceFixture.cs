@@ -2,7 +2,6 @@ using System;
 using System.Net;
 using System.Net.Sockets;
 using System.ServiceModel;
-using AlneDex.PTExternalIntegration.Services.Contracts.TenderingSupport;
 using AlneDex.PTExternalIntegration.Services.TenderingSupport;
 using Fenlalio.CommonLibrary.SOA;
 
